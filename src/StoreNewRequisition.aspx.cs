@@ -329,10 +329,10 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
     private void __BuildControl__control64(System.Web.UI.Control __ctrl) {
         System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
         
-        // This block of markup is read from the page resource by offset and length (118748, 293).
+        // This block of markup is read from the page resource by offset and length (0, 167).
         // Both numbers must match the stored resource, or the header cells of the footer row
         // render wrongly.
-        __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(118748, 293, true));
+        __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(0, 167, true));
         
         global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl1;
         @__ctrl1 = this.__BuildControl__control65();
@@ -538,9 +538,9 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
     private void __BuildControl__control96(System.Web.UI.Control __ctrl) {
         System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
         
-        // This static markup is also read from the page resource, by offset 119041 and length
-        // 2043. It must stay in step with the resource the same way.
-        __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(119041, 2043, true));
+        // This static markup is also read from the page resource, by offset 167 and length
+        // 1000. It must stay in step with the resource the same way.
+        __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(167, 1000, true));
     }
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -710,6 +710,346 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
         
         global::System.Web.UI.DataBoundLiteralControl @__result = @__ctrl;
         return @__result;
+    }
+    
+    private static bool @__initialized;
+    
+    private static object @__stringResource;
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public indent_storenewrequisition_aspx() {
+        ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/Indent/StoreNewRequisition.aspx";
+        if ((global::ASP.indent_storenewrequisition_aspx.@__initialized == false)) {
+            // The page's markup blocks are read once, from the string resource compiled into this
+            // assembly (StoreNewRequisition.aspx.resource.txt).
+            global::ASP.indent_storenewrequisition_aspx.@__stringResource = this.ReadStringResource();
+            global::ASP.indent_storenewrequisition_aspx.@__initialized = true;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    protected override void FrameworkInitialize() {
+        base.FrameworkInitialize();
+        this.SetStringResourcePointer(global::ASP.indent_storenewrequisition_aspx.@__stringResource, 0);
+        this.@__BuildControlTree(this);
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private void @__BuildControlTree(indent_storenewrequisition_aspx @__ctrl) {
+        System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<!DOCTYPE html>\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n<head>\r\n    <title>Store New Requisition</title>\r\n    <script src=\"../Scripts/NumOnly.js\" type=\"text/javascript\"></script>\r\n</head>\r\n<body>\r\n    "));
+        
+        global::System.Web.UI.HtmlControls.HtmlForm @__ctrl1;
+        @__ctrl1 = this.@__BuildControlform1();
+        @__parser.AddParsedSubObject(@__ctrl1);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.HtmlControls.HtmlForm @__BuildControlform1() {
+        global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+        @__ctrl = new global::System.Web.UI.HtmlControls.HtmlForm();
+        
+        @__ctrl.ID = "form1";
+        
+        System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+        
+        // hdnmode and hdnReqTo are built before both repeaters, so they hold their values when
+        // the rows bind.
+        this.hdnmode = this.BuildHidden("hdnmode", null, null);
+        @__parser.AddParsedSubObject(this.hdnmode);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+        
+        this.hdnReqTo = this.BuildHidden("hdnReqTo", null, null);
+        @__parser.AddParsedSubObject(this.hdnReqTo);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        <div class=\"StoreRequest\">\r\n                                "));
+        
+        global::System.Web.UI.WebControls.Repeater @__ctrl1;
+        @__ctrl1 = this.@__BuildControlRptrStoreRequestTable();
+        @__parser.AddParsedSubObject(@__ctrl1);
+        
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        </div>\r\n        <div class=\"StoreRequisitions\">\r\n                                "));
+        
+        global::System.Web.UI.WebControls.Repeater @__ctrl2;
+        @__ctrl2 = this.@__BuildControlRptrStoreRequisitions();
+        @__parser.AddParsedSubObject(@__ctrl2);
+        
+        // The list's header template opens its table, and this closes it.
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </table>\r\n        </div>\r\n    "));
+        
+        global::System.Web.UI.HtmlControls.HtmlForm @__result = @__ctrl;
+        return @__result;
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private void __BuildControl__control25(System.Web.UI.Control __ctrl) {
+        System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+        
+        global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
+        @__ctrl1 = this.__BuildControl__control26();
+        __parser.AddParsedSubObject(@__ctrl1);
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control26() {
+        global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+        // Opens the table and writes the column titles. The bound slot is the store-QOH title
+        // cell's style, picked by hdnReqTo as for the entry row's cell (control89).
+        @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(2, 1);
+
+        @__ctrl.SetStaticString(0, "\r\n                                    <table id=\"tblStoreRequest\" class=\"GridTable\" style=\"width: 100%;\">\r\n" +
+                "                                    <tr class=\"HeaderRow\">\r\n" +
+                "                                        <th style=\"width: 5%;\">#</th>\r\n" +
+                "                                        <th style=\"width: 10%;\">Category</th>\r\n" +
+                "                                        <th style=\"width: 10%;\">Alias</th>\r\n" +
+                "                                        <th style=\"width: 25%;\">Medicine</th>\r\n" +
+                "                                        <th style=\"width: 5%;\">Unit</th>\r\n" +
+                "                                        <th style=\"width: 7%;\">Qty</th>\r\n" +
+                "                                        <th style=\"width: 9%;\">UOM</th>\r\n" +
+                "                                        <th style=\"width: 8%;\">Pending Qty</th>\r\n" +
+                "                                        <th class=\"Adjusttd\" style=\"width: 5%;\">QOH</th>\r\n" +
+                "                                        <th class=\"Adjusttd\" style=\'");
+        
+        @__ctrl.SetStaticString(1, "\'>Store QOH</th>\r\n" +
+                "                                        <th class=\"Reorder\" style=\"width: 9%; display: none;\">Reorder Level</th>\r\n" +
+                "                                        <th class=\"Reorder\" style=\"width: 8%; display: none;\">Reorder Qty</th>\r\n" +
+                "                                        <th style=\"width: 9%;\">Remarks</th>\r\n" +
+                "                                        <th style=\"width: 5%;\"></th>\r\n" +
+                "                                    </tr>\r\n                                ");
+
+        @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control89);
+
+        @__ctrl.TemplateControl = this;
+        
+        global::System.Web.UI.DataBoundLiteralControl @__result = @__ctrl;
+        return @__result;
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private void __BuildControl__control27(System.Web.UI.Control __ctrl) {
+        System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+        
+        // One row a requisition item, its cells in the order of the entry row (control64).
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    <tr>\r\n                                        <td style=\"width: 5%;\">\r\n                                            "));
+        
+        __parser.AddParsedSubObject(this.BuildAssetHidden());
+        
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+        
+        __parser.AddParsedSubObject(this.BuildQohHidden());
+        
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+        
+        __parser.AddParsedSubObject(this.BuildBoxQtyHidden());
+        
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+        
+        __parser.AddParsedSubObject(this.BuildStripQtyHidden());
+        
+        __parser.AddParsedSubObject(this.BuildMedicineCells());
+        
+        __parser.AddParsedSubObject(this.BuildUnitSelect());
+        
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+        
+        __parser.AddParsedSubObject(this.BuildUnitHidden());
+        
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+        
+        __parser.AddParsedSubObject(this.BuildUnitQtyHidden());
+        
+        __parser.AddParsedSubObject(this.BuildQtyCellStart());
+        
+        __parser.AddParsedSubObject(this.BuildQtyText());
+        
+        __parser.AddParsedSubObject(this.BuildUnitQtyCellStart());
+        
+        __parser.AddParsedSubObject(this.BuildUomText());
+        
+        __parser.AddParsedSubObject(this.BuildStockCells());
+        
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                "));
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control65() {
+        return this.BuildHidden("hdnAsset", null, null);
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control66() {
+        return this.BuildHidden("hdnQOH", null, null);
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control67() {
+        return this.BuildHidden("hdnMedBoxQty", "MedBoxQty", null);
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control68() {
+        return this.BuildHidden("hdnMedStripQty", "MedStripQty", null);
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control69() {
+        return this.BuildHidden("hdnStoreQoh", null, null);
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control70() {
+        return this.BuildHidden("hdnPQty", null, null);
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control71() {
+        return this.BuildHidden("hdnReqLevel", null, null);
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control72() {
+        return this.BuildHidden("hdnReoQty", null, null);
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control73() {
+        return this.BuildHidden("hdnSlno", null, null);
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control74() {
+        return this.__BuildControlEntryText("txtMedCat", "7");
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control75() {
+        return this.BuildHidden("hdnMedCatId", null, null);
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control76() {
+        return this.__BuildControlEntryText("txtMedAlias", "8");
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control77() {
+        // The medicine name that the Add button looks up in the Medicines table.
+        return this.__BuildControlEntryText("txtMedName", "9");
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControlEntryText(string id, string tabindex) {
+        global::System.Web.UI.HtmlControls.HtmlInputText @__ctrl;
+        @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputText();
+        
+        ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "text");
+        
+        @__ctrl.ID = id;
+        
+        ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "Mandatory jumpFocusToNext");
+        
+        ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("autocomplete", "off");
+        
+        ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 92%;");
+        
+        ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("tabindex", tabindex);
+
+        @__ctrl.TemplateControl = this;
+        
+        System.Web.UI.HtmlControls.HtmlInputText @__result = @__ctrl;
+        return @__result;
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control78() {
+        return this.BuildHidden("hdnMedId", null, null);
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.HtmlControls.HtmlSelect __BuildControl__control79() {
+        // The entry row's unit select is the item row's: Sel_Unit with the codes N, S and B.
+        return this.BuildUnitSelect();
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control83() {
+        return this.BuildHidden("hdnMedUnit", null, null);
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control84() {
+        return this.BuildHidden("hdnMedUnitQty", null, null);
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.WebControls.Repeater __BuildControlRptrStoreRequisitions() {
+        global::System.Web.UI.WebControls.Repeater @__ctrl;
+        @__ctrl = new global::System.Web.UI.WebControls.Repeater();
+
+        this.RptrStoreRequisitions = @__ctrl;
+
+        @__ctrl.TemplateControl = this;
+
+        @__ctrl.HeaderTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control96));
+
+        @__ctrl.ItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control97));
+
+        @__ctrl.ID = "RptrStoreRequisitions";
+
+        global::System.Web.UI.WebControls.Repeater @__result = @__ctrl;
+        
+        return @__result;
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private void __BuildControl__control97(System.Web.UI.Control __ctrl) {
+        System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+        
+        global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
+        @__ctrl1 = this.__BuildControl__control98();
+        __parser.AddParsedSubObject(@__ctrl1);
+        
+        global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl2;
+        @__ctrl2 = this.__BuildControl__control99();
+        __parser.AddParsedSubObject(@__ctrl2);
+        
+        global::System.Web.UI.DataBoundLiteralControl @__ctrl3;
+        @__ctrl3 = this.__BuildControl__control100();
+        __parser.AddParsedSubObject(@__ctrl3);
+        
+        global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl4;
+        @__ctrl4 = this.__BuildControl__control101();
+        __parser.AddParsedSubObject(@__ctrl4);
+        
+        global::System.Web.UI.DataBoundLiteralControl @__ctrl5;
+        @__ctrl5 = this.__BuildControl__control102();
+        __parser.AddParsedSubObject(@__ctrl5);
+        
+        __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                "));
+    }
+    
+    public void __DataBind__control102(object sender, System.EventArgs e) {
+        global::System.Web.UI.DataBoundLiteralControl @__ctrl = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+
+        global::System.Web.UI.WebControls.RepeaterItem @__container = ((global::System.Web.UI.WebControls.RepeaterItem)(@__ctrl.BindingContainer));
+
+        string[] @__fields = new string[] {
+                "ReqDate",
+                "FromDept",
+                "ToStore",
+                "Items",
+                "Status",
+                "ReqTo"};
+        for (int @__slot = 0; (@__slot < @__fields.Length); @__slot = (@__slot + 1)) {
+            @__ctrl.SetDataBoundString(@__slot, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(@__container.DataItem, new object[] {
+                                @__fields[@__slot]}, null), global::System.Globalization.CultureInfo.CurrentCulture)));
+        }
     }
 }
 }

@@ -77,6 +77,11 @@ namespace ASP
             return hidden;
         }
 
+        private HtmlInputHidden BuildAssetHidden()
+        {
+            return BuildHidden("hdnAsset", null, AssetHidden_DataBinding);
+        }
+
         public void AssetHidden_DataBinding(object sender, EventArgs e)
         {
             HtmlInputHidden hidden = (HtmlInputHidden)sender;
@@ -177,6 +182,11 @@ namespace ASP
             select.Items.Add(new ListItem("No.", "N"));
             select.Items.Add(new ListItem("Pack", "S"));
             select.Items.Add(new ListItem("Box", "B"));
+            // Mono's HtmlSelect empties its items whenever it is data-bound, as it is in every
+            // repeater row; binding it to a copy of them puts them back.
+            select.DataSource = new System.Collections.ArrayList(select.Items);
+            select.DataTextField = "Text";
+            select.DataValueField = "Value";
             return select;
         }
 
@@ -328,6 +338,28 @@ namespace ASP
             literal.SetStaticString(13, "\r\n                                        </td>\r\n                                        <td style=\"width: 5%; font-size: 12px; padding-top: 8px; padding-left: 4px;\">\r\n                                            ");
             literal.DataBinding += StockCells_DataBind;
             return literal;
+        }
+
+        public void StockCells_DataBind(object sender, EventArgs e)
+        {
+            DataBoundLiteralControl literal = (DataBoundLiteralControl)sender;
+            RepeaterItem item = (RepeaterItem)literal.BindingContainer;
+            // Each field fills a title and then the visible cell text, but for the store-QOH cell:
+            // its title (4), its style (5), hidden when hdnReqTo is "P" as in the entry row, then
+            // its text (6).
+            literal.SetDataBoundString(0, FormatWhole(ItemField(item, "PQty")));
+            literal.SetDataBoundString(1, FormatWhole(ItemField(item, "PQty")));
+            literal.SetDataBoundString(2, FormatWhole(ItemField(item, "OQOH")));
+            literal.SetDataBoundString(3, FormatWhole(ItemField(item, "OQOH")));
+            literal.SetDataBoundString(4, FormatWhole(ItemField(item, "StoreQOH")));
+            literal.SetDataBoundString(5, hdnReqTo.Value == "P" ? "display:none;" : "width: 5%; text-align: right;");
+            literal.SetDataBoundString(6, FormatWhole(ItemField(item, "StoreQOH")));
+            literal.SetDataBoundString(7, FormatWhole(ItemField(item, "ReqLevel")));
+            literal.SetDataBoundString(8, FormatWhole(ItemField(item, "ReqLevel")));
+            literal.SetDataBoundString(9, FormatWhole(ItemField(item, "REOQTY")));
+            literal.SetDataBoundString(10, FormatWhole(ItemField(item, "REOQTY")));
+            literal.SetDataBoundString(11, HttpUtility.HtmlEncode(ItemText(item, "Remarks")));
+            literal.SetDataBoundString(12, HttpUtility.HtmlEncode(ItemText(item, "Remarks")));
         }
     }
 }
