@@ -16,7 +16,7 @@ sed -e "s|@PORT@|$PORT|; s|@FASTCGI_PORT@|$FASTCGI_PORT|; s|@WEB_ROOT@|$WEB_ROOT
 
 trap 'kill $(jobs -p) 2>/dev/null; wait; rm -rf "$RUN_DIR"' EXIT
 trap 'exit 0' INT TERM
-MONO_IOMAP=all fastcgi-mono-server4 --applications=/:"$WEB_ROOT" --socket=tcp:127.0.0.1:"$FASTCGI_PORT" \
+fastcgi-mono-server4 --applications=/:"$WEB_ROOT" --socket=tcp:127.0.0.1:"$FASTCGI_PORT" \
     --logfile="$RUN_DIR/fastcgi.log" &
 nginx -c "$RUN_DIR/nginx.conf" &
 echo "Serving http://127.0.0.1:$PORT/Indent/StoreNewRequisition.aspx"
