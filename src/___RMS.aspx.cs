@@ -37,7 +37,7 @@ namespace ASP
         /// <summary>
         /// The reorder level wins whenever it is non-zero, and the fallback field is used only when
         /// it equals 0. For example, REOQTY 40 with Qty 10 gives 40, and REOQTY 0 with Qty 10 gives
-        /// 10.
+        /// 10. A database null in the fallback field gives 0, as UnitQtyOrZero does.
         /// </summary>
         private static object ReorderQtyOr(RepeaterItem item, string fallbackField)
         {
@@ -45,7 +45,7 @@ namespace ASP
             {
                 return ItemField(item, "REOQTY");
             }
-            return ItemField(item, fallbackField);
+            return Information.IsDBNull(ItemField(item, fallbackField)) ? 0 : ItemField(item, fallbackField);
         }
 
         /// <summary>
