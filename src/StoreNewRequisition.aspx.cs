@@ -29,8 +29,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
         // resolve against the page.
         @__ctrl.TemplateControl = this;
         
-        System.Web.UI.HtmlControls.HtmlInputText @__result = @__ctrl;
-        return @__result;
+        return @__ctrl;
     }
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -60,8 +59,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
 
         @__ctrl.TemplateControl = this;
         
-        System.Web.UI.HtmlControls.HtmlInputText @__result = @__ctrl;
-        return @__result;
+        return @__ctrl;
     }
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -88,8 +86,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
 
         @__ctrl.TemplateControl = this;
         
-        System.Web.UI.HtmlControls.HtmlInputText @__result = @__ctrl;
-        return @__result;
+        return @__ctrl;
     }
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -116,8 +113,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
 
         @__ctrl.TemplateControl = this;
         
-        System.Web.UI.HtmlControls.HtmlInputText @__result = @__ctrl;
-        return @__result;
+        return @__ctrl;
     }
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -139,14 +135,11 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
 
         @__ctrl.TemplateControl = this;
         
-        global::System.Web.UI.DataBoundLiteralControl @__result = @__ctrl;
-        return @__result;
+        return @__ctrl;
     }
     
     public void __DataBind__control89(object sender, System.EventArgs e) {
         global::System.Web.UI.DataBoundLiteralControl @__ctrl = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
-
-        global::System.Web.UI.WebControls.RepeaterItem @__container = ((global::System.Web.UI.WebControls.RepeaterItem)(@__ctrl.BindingContainer));
 
         // The cell style is picked at bind time: when hdnReqTo.Value is exactly "P"
         // (case-sensitive text compare), the store-QOH cell is hidden; otherwise it is 5% wide and
@@ -180,8 +173,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
 
         @__ctrl.TemplateControl = this;
         
-        System.Web.UI.HtmlControls.HtmlInputText @__result = @__ctrl;
-        return @__result;
+        return @__ctrl;
     }
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -207,8 +199,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
 
         @__ctrl.TemplateControl = this;
         
-        System.Web.UI.HtmlControls.HtmlInputText @__result = @__ctrl;
-        return @__result;
+        return @__ctrl;
     }
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -233,8 +224,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
 
         @__ctrl.TemplateControl = this;
         
-        System.Web.UI.HtmlControls.HtmlInputText @__result = @__ctrl;
-        return @__result;
+        return @__ctrl;
     }
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -262,8 +252,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
 
         @__ctrl.TemplateControl = this;
         
-        System.Web.UI.HtmlControls.HtmlTextArea @__result = @__ctrl;
-        return @__result;
+        return @__ctrl;
     }
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -294,8 +283,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
         
         @__ctrl.TemplateControl = this;
         
-        global::System.Web.UI.WebControls.ImageButton @__result = @__ctrl;
-        return @__result;
+        return @__ctrl;
     }
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -321,8 +309,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
         
         @__ctrl.TemplateControl = this;
         
-        global::System.Web.UI.WebControls.ImageButton @__result = @__ctrl;
-        return @__result;
+        return @__ctrl;
     }
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -529,9 +516,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
 
         @__ctrl.ID = "RptrStoreRequestTable";
 
-        global::System.Web.UI.WebControls.Repeater @__result = @__ctrl;
-        
-        return @__result;
+        return @__ctrl;
     }
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -559,8 +544,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
 
         @__ctrl.TemplateControl = this;
         
-        global::System.Web.UI.DataBoundLiteralControl @__result = @__ctrl;
-        return @__result;
+        return @__ctrl;
     }
     
     public void __DataBind__control98(object sender, System.EventArgs e) {
@@ -589,8 +573,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
 
         @__ctrl.TemplateControl = this;
         
-        global::System.Web.UI.HtmlControls.HtmlInputHidden @__result = @__ctrl;
-        return @__result;
+        return @__ctrl;
     }
     
     public void __DataBinding__control99(object sender, System.EventArgs e) {
@@ -624,8 +607,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
 
         @__ctrl.TemplateControl = this;
         
-        global::System.Web.UI.DataBoundLiteralControl @__result = @__ctrl;
-        return @__result;
+        return @__ctrl;
     }
     
     public void __DataBind__control100(object sender, System.EventArgs e) {
@@ -658,8 +640,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
 
         @__ctrl.TemplateControl = this;
         
-        global::System.Web.UI.HtmlControls.HtmlInputHidden @__result = @__ctrl;
-        return @__result;
+        return @__ctrl;
     }
     
     public void __DataBinding__control101(object sender, System.EventArgs e) {
@@ -708,8 +689,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
 
         @__ctrl.TemplateControl = this;
         
-        global::System.Web.UI.DataBoundLiteralControl @__result = @__ctrl;
-        return @__result;
+        return @__ctrl;
     }
     
     private static bool @__initialized;
@@ -718,7 +698,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public indent_storenewrequisition_aspx() {
-        ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/Indent/StoreNewRequisition.aspx";
+        this.AppRelativeVirtualPath = "~/Indent/StoreNewRequisition.aspx";
         if ((global::ASP.indent_storenewrequisition_aspx.@__initialized == false)) {
             // The page's markup blocks are read once, from the string resource compiled into this
             // assembly (StoreNewRequisition.aspx.resource.txt).
@@ -783,8 +763,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
         // The list's header template opens its table, and this closes it.
         @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </table>\r\n        </div>\r\n    "));
         
-        global::System.Web.UI.HtmlControls.HtmlForm @__result = @__ctrl;
-        return @__result;
+        return @__ctrl;
     }
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -827,8 +806,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
 
         @__ctrl.TemplateControl = this;
         
-        global::System.Web.UI.DataBoundLiteralControl @__result = @__ctrl;
-        return @__result;
+        return @__ctrl;
     }
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -962,8 +940,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
 
         @__ctrl.TemplateControl = this;
         
-        System.Web.UI.HtmlControls.HtmlInputText @__result = @__ctrl;
-        return @__result;
+        return @__ctrl;
     }
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1002,9 +979,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
 
         @__ctrl.ID = "RptrStoreRequisitions";
 
-        global::System.Web.UI.WebControls.Repeater @__result = @__ctrl;
-        
-        return @__result;
+        return @__ctrl;
     }
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
