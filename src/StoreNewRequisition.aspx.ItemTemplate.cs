@@ -35,9 +35,9 @@ namespace ASP
         }
 
         /// <summary>
-        /// The reorder level wins whenever it is non-zero, and the fallback field is used only when
-        /// it equals 0. For example, REOQTY 40 with Qty 10 gives 40, and REOQTY 0 with Qty 10 gives
-        /// 10. A database null in the fallback field gives 0, as UnitQtyOrZero does.
+        /// The reorder quantity wins whenever it is non-zero, and the fallback field is used only
+        /// when it equals 0. For example, REOQTY 40 with Qty 10 gives 40, and REOQTY 0 with Qty 10
+        /// gives 10. A database null in the fallback field gives 0, as UnitQtyOrZero does.
         /// </summary>
         private static object ReorderQtyOr(RepeaterItem item, string fallbackField)
         {
@@ -286,7 +286,7 @@ namespace ASP
             DataBoundLiteralControl literal = (DataBoundLiteralControl)sender;
             RepeaterItem item = (RepeaterItem)literal.BindingContainer;
             // The tooltip shows the stored unit quantity, while the disabled box next to it may
-            // show the reorder level instead.
+            // show the reorder quantity instead.
             literal.SetDataBoundString(0, FormatWhole(UnitQtyOrZero(item)));
         }
 
