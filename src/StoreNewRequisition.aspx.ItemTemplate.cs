@@ -167,7 +167,7 @@ namespace ASP
             literal.SetDataBoundString(6, HttpUtility.HtmlEncode(ItemText(item, "MedName")));
             // Index 7 falls between two static newlines inside the name cell, so the asset marker
             // renders after the medicine name in the same cell.
-            literal.SetDataBoundString(7, Convert.ToString(AssetItem(ItemField(item, "Asset")), CultureInfo.CurrentCulture));
+            literal.SetDataBoundString(7, AssetItem(ItemField(item, "Asset")));
         }
 
         private HtmlSelect BuildUnitSelect()

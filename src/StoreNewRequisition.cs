@@ -86,17 +86,17 @@ public class StoreNewRequisition : Page
     {
         foreach (Control control in entry.Controls)
         {
-            if (control is HtmlInputControl)
+            if (control is HtmlInputControl input)
             {
-                ((HtmlInputControl)control).Value = ((HtmlInputControl)control).Disabled ? "0" : string.Empty;
+                input.Value = input.Disabled ? "0" : string.Empty;
             }
-            else if (control is HtmlTextArea)
+            else if (control is HtmlTextArea textArea)
             {
-                ((HtmlTextArea)control).Value = string.Empty;
+                textArea.Value = string.Empty;
             }
-            else if (control is HtmlSelect)
+            else if (control is HtmlSelect select)
             {
-                ((HtmlSelect)control).SelectedIndex = 0;
+                select.SelectedIndex = 0;
             }
         }
     }
