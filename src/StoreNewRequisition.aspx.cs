@@ -902,7 +902,7 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control74() {
-        return this.__BuildControlEntryText("txtMedCat", "7");
+        return this.BuildEntryText("txtMedCat", "7");
     }
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -912,17 +912,17 @@ public partial class indent_storenewrequisition_aspx : global::StoreNewRequisiti
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control76() {
-        return this.__BuildControlEntryText("txtMedAlias", "8");
+        return this.BuildEntryText("txtMedAlias", "8");
     }
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControl__control77() {
         // The medicine name that the Add button looks up in the Medicines table.
-        return this.__BuildControlEntryText("txtMedName", "9");
+        return this.BuildEntryText("txtMedName", "9");
     }
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControlEntryText(string id, string tabindex) {
+    private global::System.Web.UI.HtmlControls.HtmlInputText BuildEntryText(string id, string tabindex) {
         global::System.Web.UI.HtmlControls.HtmlInputText @__ctrl;
         @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputText();
         
